@@ -71,6 +71,7 @@ namespace C2WinUI.Dialogs
             this.m_wndTabControl.SelectedIndex = 0;
             this.m_wndTabControl.Size = new System.Drawing.Size(485, 258);
             this.m_wndTabControl.TabIndex = 0;
+            this.m_wndTabControl.SelectedIndexChanged += new System.EventHandler(this.m_wndTabControl_SelectedIndexChanged);
             // 
             // CDlgWizardBase
             // 

@@ -122,6 +122,12 @@ namespace C2WinUI.Dialogs
             }
             UpdateButtonsState();
         }
+
+        private void m_wndTabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // The page may also change through the index or the tab headers.
+            UpdateButtonsState();
+        }
         #endregion
         protected virtual void UpdateButtonsState()
         {
