@@ -8,7 +8,7 @@ namespace C2WinUI.Dialogs
    /// One entry of CCtrlPagesIndex: shows its page's Text, bold while Active, and selects the page
    /// in its tab control when clicked.
    /// </summary>
-   public class CCtrlIndexItem : Label
+   public class CCtrlIndexItem : Button
    {
       private TabPage m_page;
       private bool m_bActive;
@@ -19,7 +19,9 @@ namespace C2WinUI.Dialogs
          Text = page.Text;
          Height = 24;
          TextAlign = ContentAlignment.MiddleLeft;
-         Cursor = Cursors.Hand;
+         FlatStyle = FlatStyle.Flat;
+         FlatAppearance.BorderSize = 0;
+         TabStop = false;
       }
 
       public bool Active
