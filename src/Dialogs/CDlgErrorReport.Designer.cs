@@ -59,7 +59,7 @@ namespace C2WinUI.Dialogs
             this.m_wndTextDetails.ReadOnly = true;
             this.m_wndTextDetails.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.m_wndTextDetails.Size = new System.Drawing.Size(456, 200);
-            this.m_wndTextDetails.TabIndex = 1;
+            this.m_wndTextDetails.TabIndex = 2;
             this.m_wndTextDetails.WordWrap = false;
             // 
             // m_wndButtonOk
@@ -69,7 +69,7 @@ namespace C2WinUI.Dialogs
             this.m_wndButtonOk.Location = new System.Drawing.Point(393, 262);
             this.m_wndButtonOk.Name = "m_wndButtonOk";
             this.m_wndButtonOk.Size = new System.Drawing.Size(75, 23);
-            this.m_wndButtonOk.TabIndex = 2;
+            this.m_wndButtonOk.TabIndex = 1;
             this.m_wndButtonOk.Text = "OK";
             this.m_wndButtonOk.UseVisualStyleBackColor = true;
             // 
