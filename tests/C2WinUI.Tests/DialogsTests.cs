@@ -92,7 +92,7 @@ namespace C2WinUI.Tests
                     m_wndTabControl.TabPages.Add(new TabPage(strText));
                 }
                 // The path differs from the tab order: One, Three, Two.
-                Load += delegate { m_listPagesPath.Reverse(1, 2); ReloadIndex(); RefreshIndex(); };
+                Load += delegate { m_listPagesPath.Reverse(1, 2); };
             }
 
             public CCtrlPagesIndex Index { get { return m_wndNavigator; } }
