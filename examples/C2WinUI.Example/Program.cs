@@ -16,6 +16,7 @@ namespace C2WinUI.Example
         static void Main()
         {
             Application.EnableVisualStyles();
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { CDlgErrorReport.Show(e.Exception); };
             Application.Run(new CFormMain());
         }
     }
