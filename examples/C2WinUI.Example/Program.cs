@@ -92,7 +92,6 @@ namespace C2WinUI.Example
             Text = "Quick tour";
             Load += delegate
             {
-                // Intialize ends in BeginInvoke, so the pages are set once the handle exists.
                 m_wndWebBrowser.FilesDirPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tour");
                 m_wndWebBrowser.FileNames = new string[] { "page1.html", "page2.html", "page3.html" };
             };

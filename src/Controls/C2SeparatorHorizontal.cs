@@ -26,11 +26,11 @@ namespace C2WinUI.Controls
                     pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
                     pen.DashOffset = 0.2f;
 
-                    // Drawn from the clip origin with the full control width, so partial repaints
-                    // shift the dotted line.
+                    // Drawn from the control's own origin, so a partial repaint keeps the dots in
+                    // place.
                     e.Graphics.DrawRectangle(
                         pen,
-                        new Rectangle(e.ClipRectangle.X - 1, e.ClipRectangle.Y + 1, this.Width, 2));
+                        new Rectangle(-1, 1, this.Width, 2));
                 }
             }
         }

@@ -19,6 +19,7 @@ namespace C2WinUI.Controls
          this.Navigating += new WebBrowserNavigatingEventHandler(CCtrlWebBrowserInfoBox_Navigating);
          this.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(CCtrlWebBrowserInfoBox_DocumentCompleted);
          this.HandleDestroyed += new EventHandler(CCtrlWebBrowserInfoBox_HandleDestroyed);
+         this.HandleCreated += new EventHandler(CCtrlWebBrowserInfoBox_HandleCreated);
       }
       private string m_strFilesDirPath = "";
       [System.ComponentModel.Description("Ścieżka bezwzględna do pliku w design time. W runntime będziemy szukać pliku poniżej katalogu roboczego używając fragmentów tej ścieżki. " +
@@ -110,11 +111,11 @@ namespace C2WinUI.Controls
       /// <summary>
       /// Resets the index and temp folder, then copies the source tree into a fresh folder under
       /// the system temp path and queues the first page. Runs on every FilesDirPath or FileNames
-      /// assignment, so setting both makes two copies; only the last one is kept in
-      /// m_strTempWorkingDirPath.
+      /// assignment; each new copy replaces the previous one, which is deleted.
       /// </summary>
       protected void Intialize()
       {
+         CCtrlWebBrowserInfoBox_HandleDestroyed(this, EventArgs.Empty);
          m_iCurrentFileIndex = -1;
          m_strTempWorkingDirPath = "";
          if (!IsConfigured())
@@ -154,8 +155,16 @@ namespace C2WinUI.Controls
          CopyFolder(srcDirInfo, targetDirInfo);
 
          // Deferred with BeginInvoke so the first page loads after the current call returns;
-         // BeginInvoke needs a window handle, so this throws if none exists yet.
-         BeginInvoke(new Action<int>(LoadContents), new object[] { 0 });
+         // BeginInvoke needs a window handle, so without one the HandleCreated handler queues it.
+         if (IsHandleCreated)
+            BeginInvoke(new Action<int>(LoadContents), new object[] { 0 });
+      }
+
+      void CCtrlWebBrowserInfoBox_HandleCreated(object sender, EventArgs e)
+      {
+         // Pages set before the handle existed, e.g. in designer initialization, load now.
+         if (m_iCurrentFileIndex == -1)
+            BeginInvoke(new Action<int>(LoadContents), new object[] { 0 });
       }
 
       /// <summary>
@@ -212,10 +221,12 @@ namespace C2WinUI.Controls
             if (e == null)
                return;
 
-            string strNewUrl = e.Url.ToString().ToLower();
+            string strNewUrl = e.Url.ToString();
             if (string.IsNullOrEmpty(strNewUrl))
                return;
-            string strNewFileName = System.IO.Path.GetFileName(strNewUrl);
+            // Lower-cased and without an in-page fragment only for the comparison; the shell gets
+            // the URL as it is.
+            string strNewFileName = System.IO.Path.GetFileName(strNewUrl.ToLower().Split('#')[0]);
 
             // Any URL whose file name was not loaded by this control is cancelled and handed to
             // the shell, so links open outside the panel. Matching is by file name only, so an

@@ -60,6 +60,21 @@ namespace C2WinUI.Tests
         }
 
         [Fact]
+        public void PagesSetWithoutAHandleLoadOnceItExists()
+        {
+            // Mono's WebBrowser has its handle from its constructor on; a designer sets the pages
+            // before the handle exists.
+            typeof(Control).GetMethod("DestroyHandle", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m_wndBox, null);
+
+            Configure(m_strSource);
+            Assert.Empty(m_listLoaded);
+
+            Assert.NotEqual(IntPtr.Zero, m_wndBox.Handle);
+            Application.DoEvents();
+            Assert.Equal("a.html", Path.GetFileName(Assert.Single(m_listLoaded)));
+        }
+
+        [Fact]
         public void NavigatesForwardAndBackwardWithinTheFiles()
         {
             Configure(m_strSource);
